@@ -9,9 +9,10 @@ public static class Program
 		var piece = new GameObject();
 		piece.AddComponent(typeof(Animation));
 		piece.AddComponent(Type.GetType(args[0]));
+		Input.Hold(null);
 		foreach (var word in args[1..])
 		{
-			Input.held = word == "tap" ? null : word;
+			Input.Hold(word == "tap" ? null : word);
 			if (word == "tap")
 			{
 				piece.SendMessage("OnMouseDown");

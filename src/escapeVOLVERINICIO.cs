@@ -5,11 +5,11 @@ public class escapeVOLVERINICIO : MonoBehaviour
 {
 	
 	/// <summary>
-	/// GetKey is true every frame the key is held, so this reloads repeatedly.
+	/// GetKeyDown is true only in the frame the key goes down, so one press loads once.
 	/// </summary>
 	public virtual void Update()
 	{
-		if (Input.GetKey("escape"))
+		if (Input.GetKeyDown("escape"))
 		{
 			Application.LoadLevel("inicio");
 		}

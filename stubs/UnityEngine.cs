@@ -67,11 +67,22 @@ namespace UnityEngine
 
 	public static class Input
 	{
-		public static string held;
+		static string held, before;
+
+		public static void Hold(string key)
+		{
+			before = held;
+			held = key;
+		}
 
 		public static bool GetKey(string name)
 		{
 			return held == name;
+		}
+
+		public static bool GetKeyDown(string name)
+		{
+			return held == name && before != name;
 		}
 	}
 }

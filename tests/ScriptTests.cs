@@ -31,7 +31,8 @@ public class ScriptTests
 	}
 
 	[Theory]
-	[InlineData("escapeVOLVERINICIO escape", "LoadLevel inicio")]
+	[InlineData("escapeVOLVERINICIO escape escape escape", "LoadLevel inicio")]
+	[InlineData("escapeVOLVERINICIO escape space escape", "LoadLevel inicio\nLoadLevel inicio")]
 	[InlineData("escapeVOLVERINICIO space tap", "")]
 	[InlineData("salirSALIR escape", "Quit")]
 	[InlineData("salirSALIR space tap", "")]
